@@ -1,3 +1,6 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using WpfApp2;
 
@@ -21,6 +24,18 @@ namespace UnitTestCliker
             Assert.IsTrue(MW.click2(1228));
             Assert.IsFalse(MW.click2(311));
             Assert.IsFalse(MW.click2(2));
+        }
+
+        [TestMethod]
+        public void TestMethod2()
+        {
+            MainWindow MW = new MainWindow();
+            Image image = (Image)((Grid)MW.Content).Children[0];
+            Assert.IsNotNull(image.Source);
+            image.RaiseEvent(new MouseButtonEventArgs(Mouse.PrimaryDevice, 0, MouseButton.Left) { RoutedEvent = UIElement.MouseDownEvent });
+            // click is static and TestMethod1 changes it, so read it off the window.
+            string click = ((Label)MW.FindName("ClickValueLabel")).Content.ToString().Substring("Likes per click: ".Length);
+            Assert.AreEqual("Likes: " + click, ((Label)MW.FindName("LikesLabel")).Content);
         }
     }
 }
