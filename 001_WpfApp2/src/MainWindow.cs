@@ -47,15 +47,14 @@ namespace WpfApp2
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            // Convert.ToInt32 throws OverflowException once likes exceed int.MaxValue.
-            int poi1 = Convert.ToInt32(point);
+            long poi1 = point;
             click1(poi1);
 
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            int poi1 = Convert.ToInt32(point);
+            long poi1 = point;
             click2(poi1);
         }
 
@@ -64,7 +63,7 @@ namespace WpfApp2
             Application.Current.Shutdown();
         }
 
-        public bool click1(int pi)
+        public bool click1(long pi)
         {
             point = pi;
             if (point >= sol_b1)
@@ -81,7 +80,7 @@ namespace WpfApp2
             }
         }
 
-        public bool click2(int pi)
+        public bool click2(long pi)
         {
             point = pi;
             if (point >= sol_b2)

@@ -24,6 +24,10 @@ namespace UnitTestCliker
             Assert.IsTrue(MW.click2(1228));
             Assert.IsFalse(MW.click2(311));
             Assert.IsFalse(MW.click2(2));
+            // Likes past int.MaxValue still buy an upgrade through its button.
+            Assert.IsTrue(MW.click2(3000000000L));
+            ((Button)MW.FindName("UpgradeOneButton")).RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+            Assert.AreEqual("Likes: 2999998460", ((Label)MW.FindName("LikesLabel")).Content);
         }
 
         [TestMethod]
