@@ -41,21 +41,19 @@ namespace WpfApp2
 
         private void Image_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            point += (long)click;
+            point += click;
             Update();
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            long poi1 = point;
-            click1(poi1);
+            click1(point);
 
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            long poi1 = point;
-            click2(poi1);
+            click2(point);
         }
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
