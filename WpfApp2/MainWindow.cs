@@ -61,9 +61,9 @@ namespace WpfApp2
             Application.Current.Shutdown();
         }
 
-        public bool click1(long pi)
+        public bool click1(long likes)
         {
-            point = pi;
+            point = likes;
             if (point >= sol_b1)
             {
                 // The check above keeps likes non-negative after paying.
@@ -78,9 +78,9 @@ namespace WpfApp2
             }
         }
 
-        public bool click2(long pi)
+        public bool click2(long likes)
         {
-            point = pi;
+            point = likes;
             if (point >= sol_b2)
             {
                 point -= (long)Math.Round(sol_b2);
